@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace nueUpdate
+{
+    class Form1 : Form
+    {
+    }
+}

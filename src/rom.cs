@@ -1,0 +1,6 @@
+namespace nueUpdate
+{
+    class rom
+    {
+    }
+}
