@@ -8,7 +8,7 @@ namespace nueUpdate
         /// <summary>
         /// Der Haupteinstiegspunkt für die Anwendung.
         /// </summary>
-        [MTAThread]
+        [STAThread]
         static void Main()
         {
             // Blocks until the main window closes, then the application ends.

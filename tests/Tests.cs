@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,6 +14,7 @@ namespace nueUpdate
             form.Shown += (s, e) => form.Close();
             Application.Run(form);
             Assert.True(form.IsDisposed);
+            Assert.True(typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).IsDefined(typeof(STAThreadAttribute), false));
         }
 
         [Fact]
